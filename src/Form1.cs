@@ -24,7 +24,7 @@ namespace Bramevel
             {
                 // The database must sit beside the executable, since the path comes from
                 // StartupPath.
-                string path = Application.StartupPath + "\\materialdata.mdb";
+                string path = System.IO.Path.Combine(Application.StartupPath, "materialdata.mdb");
                 // The Jet 4.0 provider exists only as 32-bit, so the process must run as x86 to
                 // open this file.
                 string constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";User Id=admin;Password=;";
@@ -82,7 +82,7 @@ namespace Bramevel
             try
             {
 
-                string path = Application.StartupPath + "\\materialdata.mdb";
+                string path = System.IO.Path.Combine(Application.StartupPath, "materialdata.mdb");
                 string constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";User Id=admin;Password=;";
                 //declair ole connection
                 System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(constr);
@@ -198,7 +198,7 @@ namespace Bramevel
         {
             // The logo is loaded from beside the executable. If logo.jpg is missing, the Bitmap
             // constructor throws, and that is not caught here.
-            Image testImage = new Bitmap(Application.StartupPath + @"\logo.jpg");
+            Image testImage = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "logo.jpg"));
             Font testFont = new Font("Arial", 12);
 
             // Fields are read from the text boxes, so the printout matches what is on screen, even
