@@ -99,7 +99,7 @@ namespace Bramevel
              this.MaximizeBox = false;
              this.MinimizeBox = false;
              this.Name = "frmAbout";
-             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
              this.Text = "About FlamCal";
              ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel)).EndInit();
              this.kryptonPanel.ResumeLayout(false);
