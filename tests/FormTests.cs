@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -110,6 +111,19 @@ public class FormTests
                 Assert.Equal("", Find(form, "txtRelDEns").Text);
                 Assert.Equal("Equal", air.Text);
                 Assert.Contains("FormatException", File.ReadAllText(ErrorLog));
+
+                // Where the decimal separator is a comma, 0.99 is still below 1.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    Materials(form).SelectedIndex = 0;
+                    Assert.Equal("Lighter", air.Text);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
             }
         });
     }
