@@ -133,8 +133,8 @@ namespace Bramevel
 
 
                     // The database holds "0.55" with a point, whatever the user's culture. Empty or
-                    // non-numeric text throws, which jumps to the catch and leaves txtAir showing
-                    // the previous material's value.
+                    // non-numeric text throws, which jumps to the catch and leaves txtAir empty.
+                    txtAir.Text = "";
                     air = System.Convert.ToDouble( txtRelDEns.Text, System.Globalization.CultureInfo.InvariantCulture);
 
                     // For example, 0.55 gives "Lighter", 1.5 gives "Heavier", and exactly 1 gives

@@ -105,11 +105,11 @@ public class FormTests
                 Materials(form).SelectedIndex = 2;
                 Assert.Equal("Equal", air.Text);
 
-                // No number to compare: the previous answer stays and the failure is logged.
+                // No number to compare: no answer, and the failure is logged.
                 File.Delete(ErrorLog);
                 Materials(form).SelectedIndex = 3;
                 Assert.Equal("", Find(form, "txtRelDEns").Text);
-                Assert.Equal("Equal", air.Text);
+                Assert.Equal("", air.Text);
                 Assert.Contains("FormatException", File.ReadAllText(ErrorLog));
 
                 // Where the decimal separator is a comma, 0.99 is still below 1.
