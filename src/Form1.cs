@@ -79,13 +79,14 @@ namespace Bramevel
         private void LoadGas(string gas)
         {
 
+            System.Data.OleDb.OleDbConnection conn = null;
             try
             {
 
                 string path = System.IO.Path.Combine(Application.StartupPath, "materialdata.mdb");
                 string constr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";User Id=admin;Password=;";
                 //declair ole connection
-                System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(constr);
+                conn = new System.Data.OleDb.OleDbConnection(constr);
                 //open connection
                 conn.Open();
                 //sql select all
@@ -167,6 +168,14 @@ namespace Bramevel
             {
                 CError.LogError(ex);
 
+            }
+            finally
+            {
+                // Also on a failed conversion, which skips the Close calls above.
+                if (conn != null)
+                {
+                    conn.Dispose();
+                }
             }
 
 
