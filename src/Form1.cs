@@ -246,6 +246,8 @@ namespace Bramevel
 
             SimpleReportPrinter report = new SimpleReportPrinter(testImage, test, testFont);
             report.Print(false);
+            testImage.Dispose();
+            testFont.Dispose();
         }
         #endregion Print this Record
 
