@@ -207,47 +207,47 @@ namespace Bramevel
         {
             // The logo is loaded from beside the executable. If logo.jpg is missing, the Bitmap
             // constructor throws, and that is not caught here.
-            Image testImage = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "logo.jpg"));
-            Font testFont = new Font("Arial", 12);
+            Image logo = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "logo.jpg"));
+            Font font = new Font("Arial", 12);
 
             // Fields are read from the text boxes, so the printout matches what is on screen, even
             // if a failed load left stale values.
-            string test = "";
+            string record = "";
 
-            test = test + "Material : " + cboMaterial.Text + "\n";
-
-
-            test = test + "Gas or Vapour Relative Density : " + txtRelDEns.Text + "\n";
-            test = test + "\n";
-
-            test = test + "Flash Point : " + txtFlashPoint.Text + "\n";
-
-            test = test + "Lower Flammabilty limit (Vol%) : " + txtLowervol.Text + "\n";
-
-            test = test + "Lower Flammabilty limit (mg/l) : " + txtlowermg.Text + "\n";
+            record = record + "Material : " + cboMaterial.Text + "\n";
 
 
-            test = test + "Upper Flammabilty limit (Vol%) : " + txtuppervol.Text + "\n";
+            record = record + "Gas or Vapour Relative Density : " + txtRelDEns.Text + "\n";
+            record = record + "\n";
 
-            test = test + "Upper Flammabilty limit (mg/l) : " + txtuppermg.Text + "\n";
+            record = record + "Flash Point : " + txtFlashPoint.Text + "\n";
+
+            record = record + "Lower Flammabilty limit (Vol%) : " + txtLowervol.Text + "\n";
+
+            record = record + "Lower Flammabilty limit (mg/l) : " + txtlowermg.Text + "\n";
+
+
+            record = record + "Upper Flammabilty limit (Vol%) : " + txtuppervol.Text + "\n";
+
+            record = record + "Upper Flammabilty limit (mg/l) : " + txtuppermg.Text + "\n";
 
             
 
 
 
-            test = test + "Ignition Temperature : " + txtIg.Text + " C\n";
-            test = test + "Maximum Experimental Safe Gap Temperature : " + txtRelDEns.Text + "mm\n";
+            record = record + "Ignition Temperature : " + txtIg.Text + " C\n";
+            record = record + "Maximum Experimental Safe Gap Temperature : " + txtRelDEns.Text + "mm\n";
 
-            test = test + "ATEX/IEC Temperature Class : " + txttemp.Text + " C\n";
+            record = record + "ATEX/IEC Temperature Class : " + txttemp.Text + " C\n";
 
-            test = test + "ATEX/IEC Gas Group : " + txtgas.Text + " C\n";
+            record = record + "ATEX/IEC Gas Group : " + txtgas.Text + " C\n";
 
 
 
-            SimpleReportPrinter report = new SimpleReportPrinter(testImage, test, testFont);
+            SimpleReportPrinter report = new SimpleReportPrinter(logo, record, font);
             report.Print(false);
-            testImage.Dispose();
-            testFont.Dispose();
+            logo.Dispose();
+            font.Dispose();
         }
         #endregion Print this Record
 
